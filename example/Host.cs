@@ -28,11 +28,12 @@ public static class Host {
 		if (name == "Menu") scripts.Add(new MenuScript());
 		if (name == "Level0") {
 			var score = new scoreCount();
+			var sphere = new rotateScript();
 			player = new playerMove { scoreText = score.guiText };
 			player.transform.position = new Vector3(2.335812f, 7.900283f, 0);
-			scripts.AddRange(new MonoBehaviour[] { player, score, new rotateScript() });
+			scripts.AddRange(new MonoBehaviour[] { player, score, sphere });
 			foreach (var tag in new[] { "sphere", "block", "checkpoint" }) objects[tag] = new GameObject { tag = tag };
-			objects["sphere"].transform = scripts[2].transform;
+			objects["sphere"].transform = sphere.transform;
 		}
 		if (name == "GameOver") scripts.AddRange(new MonoBehaviour[] { new finalDeathCount(), new GameOverScript() });
 		scripts.Add(new exitScript());
