@@ -32,7 +32,7 @@ public class playerMove : MonoBehaviour {
 				transform.parent = null;
 		}
 		//moves the player 
-		transform.Translate (playerDirection * playerMovement * Time.deltaTime);
+		transform.Translate (playerDirection * playerMovement * Time.deltaTime, Space.World);
 	}
 
 	public void OnTriggerEnter2D(Collider2D hit) {
@@ -48,6 +48,7 @@ public class playerMove : MonoBehaviour {
 		else if (hit.gameObject.tag == "block") {
 			Debug.Log("detected block");
 			// Respawn at the fixed start position with the initial downward fall restored.
+			transform.parent = null;
 			transform.position = playerPosition;
 			playerDirection = new Vector3 (0, -3, 0);
             score++;		

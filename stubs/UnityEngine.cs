@@ -10,10 +10,12 @@ namespace UnityEngine {
 		public static Vector3 operator * (Vector3 a, float f) { return new Vector3(a.x * f, a.y * f, a.z * f); }
 	}
 
+	public enum Space { World }
+
 	public class Transform {
 		public Transform parent;
 		public Vector3 position, eulerAngles;
-		public void Translate (Vector3 v) { position = position + v; }
+		public void Translate (Vector3 v, Space relativeTo) { position = position + v; }
 		public void Rotate (Vector3 v) { eulerAngles = eulerAngles + v; }
 	}
 
